@@ -1,0 +1,1 @@
+create table if not exists NguyenLieu (MaNguyenLieu primary key, TenNguyenLieu);
